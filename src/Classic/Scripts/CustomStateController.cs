@@ -1,0 +1,7 @@
+using UnityEngine;
+using Drakkar;
+
+public class CustomStateController : State_Controller
+{
+	
+}

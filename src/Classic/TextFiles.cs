@@ -1,0 +1,7 @@
+using UnityEngine;
+using Drakkar;
+
+public class TextFiles : D_TextFiles
+{
+	
+}
