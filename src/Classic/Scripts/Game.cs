@@ -6,6 +6,8 @@ using Drakkar.Strings;
 public enum BADGES { FLASH=0, NIGHT_RUNNER=1, MOUNTAIN_RUNNER=2, JUMPER=3, IRON_MAN=4, BEACH_RUNNER=5
 	                 , STREET_RUNNER=6, TRACK_RUNNER=7, ENERGY=8, WINNER_10 = 9, CHALLENGER=10, INVINCIBLE=11 }
 
+public enum BACKGROUND { SPIAGGIA=0 }
+
 public class SAVES {
 	public string Token;
 	public string UID;
