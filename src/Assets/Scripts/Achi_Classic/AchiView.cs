@@ -13,6 +13,9 @@ public class AchiItem : MonoBehaviour
 	
 	void Awake(){
 		_transform = transform;
+		icon = _transform.FindChild("Icon").renderer;
+		title = _transform.FindChild("Title").GetComponent<TextMesh>();
+		desc = _transform.FindChild("Desc").GetComponent<TextMesh>();
 	}
 	
 	public void Setup(bool active, string tit, string des)
@@ -115,9 +118,16 @@ public class AchieView : MonoBehaviour {
 		
 		items = new AchiItem[64];
 		
+		scroller = transform.GetChild(0);
+		
 		for (int i=0; i<64; i++)
 		{
 			AchiLookup[i] = -1;
+			
+			GameObject item = GameObject.Instantiate(Item) as GameObject;
+			item.name = ""+i;
+			item.transform.parent = scroller;
+			items[i] = item.GetComponent<AchiItem>();
 		}
 		
 		//achievement iOS
