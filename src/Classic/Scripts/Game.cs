@@ -131,7 +131,16 @@ public static class Game
 	public static void Load()
 	{
 		
+		if (ES2.Exists("Save.txt?tag=SavesTag"))
+			SaveGame = ES2.Load<SAVES>("Save.txt?tag=SavesTag");
+		else
+		{
+			SaveGame = new SAVES();
+			SaveGame.Stats = new STATISTICHE();
+			SaveGame.Stats.CmBackground = new float[7];
+		}
 		
+		Stats = SaveGame.Stats;
 	}
 	
 	public static void Save()

@@ -26,6 +26,18 @@ public class LocalRunner_SC : State_Controller
 	
 	public void CheckForUnlockedBadges()
 	{
+		Game.Badge_Check_Flash();
+		Game.Badge_Check_Jumper();
+		Game.Badge_Check_IronMan();
+		Game.Badge_Check_BeachRunner();
+		Game.Badge_Check_StreetRunner();
+		Game.Badge_Check_TrackRunner();
+		Game.Badge_Check_Energy();
+		Game.Badge_10xWinner();
+		Game.Badge_CheckPendenza();
+		Game.Badge_CheckNight();
+		Game.Badge_CheckChallenger();
+		Game.Badge_CheckInvincible();
 	}
 	
 	public void GetAcceleration()
