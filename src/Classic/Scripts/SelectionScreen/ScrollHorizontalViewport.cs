@@ -33,6 +33,9 @@ public class ScrollHorizontalViewport : MonoBehaviour {
 		
 		Transform mask = scrollcam.transform.GetChild(0);
 		
+		viewportSize = mask.localScale.x;
+		scrollSize = Limit.localPosition.x;
+		
 	}
 	
 	// Update is called once per frame
