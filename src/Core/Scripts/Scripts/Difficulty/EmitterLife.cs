@@ -28,7 +28,7 @@ public class EmitterLife : MonoBehaviour {
 		
 	}
 	
-	void disable_emit(float t)
+	void disable_emit()
 	{
 		
 		if (_emitter!=null)
