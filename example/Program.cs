@@ -45,7 +45,7 @@ public static class AchievementsScene
 		camera.AddComponent<CustomStateController>().Vars["AchiView"] = view;
 	}
 
-	static GameObject Child(GameObject parent, string name)
+	public static GameObject Child(GameObject parent, string name)
 	{
 		GameObject child = new GameObject(name);
 		child.transform.parent = parent.transform;

@@ -32,9 +32,7 @@ public class ScenarioTests
 		trigger.NewNode = 3;
 		GameObject player = new GameObject("Player");
 		Collider coll = player.AddComponent<BoxCollider>();
-		GameObject body = new GameObject("Body");
-		body.transform.parent = player.transform;
-		GameController controller = body.AddComponent<GameController>();
+		GameController controller = AchievementsScene.Child(player, "Body").AddComponent<GameController>();
 		trigger.gameObject.SendMessage("OnTriggerEnter", coll);
 		Assert.Same(trigger.NewPath, controller.CurrentPath);
 		Assert.Equal(3, controller.CurrentNode);

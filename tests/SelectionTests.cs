@@ -3,23 +3,16 @@ using Xunit;
 
 public class SelectionTests
 {
-	static GameObject Child(GameObject parent, string name)
-	{
-		GameObject child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
-
 	// A viewport whose mask is 2 wide and whose content ends at limit.
 	static ScrollHorizontalViewport Viewport(float limit)
 	{
 		GameObject root = new GameObject("Viewport");
-		GameObject scrollcam = Child(root, "ScrollCam");
+		GameObject scrollcam = AchievementsScene.Child(root, "ScrollCam");
 		scrollcam.AddComponent<Camera>();
-		Child(scrollcam, "Mask").transform.localScale = new Vector3(2, 1, 1);
+		AchievementsScene.Child(scrollcam, "Mask").transform.localScale = new Vector3(2, 1, 1);
 		ScrollHorizontalViewport viewport = root.AddComponent<ScrollHorizontalViewport>();
-		viewport.Scroller = Child(root, "Scroller").transform;
-		viewport.Limit = Child(root, "Limit").transform;
+		viewport.Scroller = AchievementsScene.Child(root, "Scroller").transform;
+		viewport.Limit = AchievementsScene.Child(root, "Limit").transform;
 		viewport.Limit.localPosition = new Vector3(limit, 0, 0);
 		viewport.SnapFraction = 0.5f;
 		return viewport;
@@ -61,7 +54,7 @@ public class SelectionTests
 		ScrollHorizontalViewport viewport = Viewport(0.5f);
 		GameObject dots = new GameObject("Dots");
 		for (int i = 0; i < 4; i++)
-			Child(Child(dots, "Dot" + i), "Image").AddComponent<MeshRenderer>();
+			AchievementsScene.Child(AchievementsScene.Child(dots, "Dot" + i), "Image").AddComponent<MeshRenderer>();
 		UpdatePageDots pageDots = dots.AddComponent<UpdatePageDots>();
 		pageDots.ScrollViewport = viewport;
 		pageDots.DotNumber = 6;
