@@ -33,6 +33,10 @@ public class AchievementsTests
 		// ACHIEVEMENT_NUM is not in the table
 		Assert.Equal("Empty 52", items[52].title.text);
 		Assert.Equal("Doesnt exist 52", items[52].desc.text);
+		// the slots past the table are hidden, the first one stays
+		Assert.True(items[0].gameObject.activeSelf);
+		Assert.False(items[53].gameObject.activeSelf);
+		Assert.False(items[63].gameObject.activeSelf);
 
 		kill1.update(true);
 		Assert.Equal(Color.yellow, kill1.title.color);

@@ -75,6 +75,10 @@ public class ScenarioTests
 		Assert.False(emitter.enabled);
 		Assert.False(burst.activeSelf);
 		Assert.Equal(0, emitter.particleCount);
+		// reused, as from a pool
+		burst.SetActive(true);
+		burst.SetActive(false);
+		Assert.Equal(0, emitter.particleCount);
 	}
 
 	[Fact]

@@ -110,6 +110,8 @@ public class AchieView : MonoBehaviour {
 		
 		string[] achi_names = ACHIEVEMENTS.GetNames(typeof(ACHIEVEMENTS));
 		
+		stop = achi_names.Length - 1;
+		
 		Achievements = new Drakkar.BitArray(64);
 		
 		AchiLookup = new int[64];
@@ -229,7 +231,7 @@ public class AchieView : MonoBehaviour {
 		
 		for (int i=stop+1; i<64; i++)
 		{
-			scroller.GetChild(stop+1).gameObject.SetActiveRecursively(false);
+			scroller.GetChild(i+1).gameObject.SetActiveRecursively(false);
 		}
 		
 	}

@@ -16,9 +16,10 @@ public class ParticleClearer : MonoBehaviour {
 		if (_emitter == null && particleEmitter!=null)
 		{
 			_emitter = GetComponent<ParticleEmitter>();
-			
-			_emitter.ClearParticles();
 		}
+		
+		if (_emitter != null)
+			_emitter.ClearParticles();
 		
 	}
 	
