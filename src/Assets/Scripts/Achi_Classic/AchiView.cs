@@ -106,11 +106,9 @@ public class AchieView : MonoBehaviour {
 	void Start () {
 		
 		
-		int stop = 0;
-		
 		string[] achi_names = ACHIEVEMENTS.GetNames(typeof(ACHIEVEMENTS));
 		
-		stop = achi_names.Length - 1;
+		int stop = achi_names.Length - 1;
 		
 		Achievements = new Drakkar.BitArray(64);
 		
@@ -137,14 +135,12 @@ public class AchieView : MonoBehaviour {
 		if (Online)
 		for (int i=0; i<GamePerformanceMonitor.instance.Achievements.Count; i++)
 		{
-			GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[i] as GameCenterAchievement;
+			GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[i];
 			
-			
-			string h = gca.name;
 			
 			for (int k=0; k<achi_names.Length; k++)
 			{
-				if (achi_names[k]==h)
+				if (achi_names[k]==gca.name)
 				{
 					AchiLookup[k] = i;
 					break;
@@ -210,7 +206,7 @@ public class AchieView : MonoBehaviour {
 			if (i < AchiLookup.Length)
 			if ((AchiLookup[i] != -1) && (AchiLookup[i] < GamePerformanceMonitor.instance.Achievements.Count))
 			{
-				GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[AchiLookup[i]] as GameCenterAchievement;
+				GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[AchiLookup[i]];
 
 				items[i].Setup(GUI_Tracker.Player_Achis[AchiLookup[i]], gca.title, gca.achievedDescription + "\n" + gca.unachievedDescription);
 					
@@ -264,7 +260,7 @@ public class AchieView : MonoBehaviour {
 		if (Online)
 		for (int i=0; i<GamePerformanceMonitor.instance.Achievements.Count; i++)
 		{
-			GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[i] as GameCenterAchievement;
+			GameCenterAchievement gca = GamePerformanceMonitor.instance.Achievements[i];
 			
 			if (gca.achieved)
 			{
